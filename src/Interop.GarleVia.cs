@@ -521,6 +521,168 @@ namespace GarleVia
     }
     
     /// <summary>
+    /// Dual interface of PieceClass, with the members of the class in its order.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("DFFE8724-929E-407A-AEFF-38C023E281FA")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface IPiece
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        GarleVia.Piece StartStretchSelect([System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        void DrawImage([System.Runtime.InteropServices.InAttribute()] int hdc, [System.Runtime.InteropServices.InAttribute()] int Left, [System.Runtime.InteropServices.InAttribute()] int Top, [System.Runtime.InteropServices.InAttribute()] int Right, [System.Runtime.InteropServices.InAttribute()] int Bottom);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        GarleVia.SpecialTimes GetSpecialTimes();
+    }
+    
+    /// <summary>
+    /// Dual interface of the piece collection. AddFromTemplate and Move sit at DispIds 10 and 11.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("CD24DA0F-48F7-430A-8370-35E58634496C")]
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    public interface IPieces : System.Collections.IEnumerable
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        GarleVia.Piece Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Key);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        GarleVia.Piece Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void Clear();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        GarleVia.Piece AddFromTemplate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object PieceTemplateIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Key);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        int Move([System.Runtime.InteropServices.InAttribute()] int OldIndex, [System.Runtime.InteropServices.InAttribute()] int NewIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Count);
+    }
+    
+    /// <summary>
+    /// Dual interface of a single point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("C1624137-86C7-456A-859C-38AF4DC6159C")]
+    public interface IPoint
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void Copy([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GarleVia.Point pVal);
+    }
+    
+    /// <summary>
+    /// Dual interface of a point shape. Both image keys go across as BSTRs.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("486FE0BC-F42B-48D4-8AD6-3AB381824729")]
+    public interface IPointShape
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void Image([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageListKey, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ImageKey);
+    }
+    
+    /// <summary>
+    /// Dual interface of a progress; the two conversions are each other's inverse.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("71452A1E-528C-4BC1-A734-C66A7D0CC263")]
+    public interface IProgress
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        System.DateTime PercentToDateTime([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        float DateTimeToPercent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+    }
+    
+    /// <summary>
+    /// Dual interface of a progress line. IsVisible sits at DispId 5 here, not 4 as in IProgressPoint.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("9C8B296B-1985-4C41-A2C6-D73756302961")]
+    public interface IProgressLine
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool IsVisible();
+    }
+    
+    /// <summary>
+    /// Dual interface of the image lists. Remove and Clear sit at DispIds 3 and 4, as in ImageListsClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("BCDEE2BF-5D87-40B2-ADDB-66A843134902")]
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    public interface IImageLists : System.Collections.IEnumerable
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        GarleVia.ImageList Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Key, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Url, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object MaskColor, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ImageWidth, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ImageHeight);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        GarleVia.ImageList Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Clear();
+    }
+    
+    /// <summary>
     /// Coclass for the image lists. ComImport with extern members means the runtime creates the COM
     /// object by this CLSID and routes every call to it. ClassInterfaceType.None means no class
     /// interface is generated, so callers reach members only through the implemented interfaces.
@@ -572,6 +734,294 @@ namespace GarleVia
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void Clear();
+    }
+    
+    /// <summary>
+    /// Coclass interfaces: each carries the GUID of the interface it extends, and CoClass makes
+    /// "new X()" create XClass. Members, attributes and parameter lists are used as in the files.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DFFE8724-929E-407A-AEFF-38C023E281FA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.PieceClass))]
+    public interface Piece : GarleVia.IPiece
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("CD24DA0F-48F7-430A-8370-35E58634496C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.PiecesClass))]
+    public interface Pieces : GarleVia.IPieces
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C1624137-86C7-456A-859C-38AF4DC6159C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.PointClass))]
+    public interface Point : GarleVia.IPoint
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("486FE0BC-F42B-48D4-8AD6-3AB381824729")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.PointShapeClass))]
+    public interface PointShape : GarleVia.IPointShape
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("71452A1E-528C-4BC1-A734-C66A7D0CC263")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressClass))]
+    public interface Progress : GarleVia.IProgress
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9C8B296B-1985-4C41-A2C6-D73756302961")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressLineClass))]
+    public interface ProgressLine : GarleVia.IProgressLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C160977D-3F33-482B-9E95-6FCF659BCD71")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressLinesClass))]
+    public interface ProgressLines : GarleVia.IProgressLines
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5FC2DDB0-E442-4BBE-A0C7-F1510590466B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressPointClass))]
+    public interface ProgressPoint : GarleVia.IProgressPoint
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C160977E-3F33-482B-9E95-6FCF659BCD71")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressPointsClass))]
+    public interface ProgressPoints : GarleVia.IProgressPoints
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0555557B-7D5F-11D2-A1C7-006008E3229E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ProgressesClass))]
+    public interface Progresses : GarleVia.IProgresses
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5FC2DDAE-E442-4BBE-A0C7-F1510590466B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.RelatedLineClass))]
+    public interface RelatedLine : GarleVia.IRelatedLine
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C160977C-3F33-482B-9E95-6FCF659BCD71")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.RelatedLinesClass))]
+    public interface RelatedLines : GarleVia.IRelatedLines
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("05555582-7D5F-11D2-A1C7-006008E3229E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.SelectedPiecesClass))]
+    public interface SelectedPieces : GarleVia.ISelectedPieces
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("05555576-7D5F-11D2-A1C7-006008E3229E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.SpecialTimeSetsClass))]
+    public interface SpecialTimeSets : GarleVia.ISpecialTimeSets
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BCDEE2BF-5D87-40B2-ADDB-66A843134902")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ImageListsClass))]
+    public interface ImageLists : GarleVia.IImageLists
+    {
+    }
+    
+    /// <summary>
+    /// No file declares a class for the special time collection, so it has no CoClass attribute.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7F5B2B16-EC0D-11D2-8636-006008E3229E")]
+    public interface SpecialTimes : GarleVia.ISpecialTimes
+    {
+    }
+    
+    /// <summary>
+    /// Objects that are only passed to handlers or returned. No file calls a member of them, so
+    /// they declare none; the GUIDs are new.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3FCC67A3-D5F9-4E93-8F20-3E91E4CDF60A")]
+    public interface Item
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("60D82EC6-64D0-4674-8E64-9BFE5B6FA661")]
+    public interface HitTestResult
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5BAEC17F-CC5C-4485-9E6A-307964342E96")]
+    public interface PrintDialogInfo
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8BF2213B-FC65-4E50-BD66-FC3E975323E9")]
+    public interface ImageList
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FA654B4D-1464-4BDD-8622-43ABFC17E2EA")]
+    public interface TrackerHandle
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("464ADF32-98BA-4C98-BDB3-940CD4ADB6F3")]
+    public interface SpecialTime
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AE14CFA7-6B56-4EAE-87AB-2FC9CBF930A6")]
+    public interface SpecialTimeSet
+    {
+    }
+    
+    /// <summary>
+    /// Values that the control hands to an event handler. The handler reads Value and may set it,
+    /// and what it sets goes back to the control when the handler returns.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("356D0CD6-C254-400D-A12F-37B8D2405B88")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnBoolean
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        bool Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("77CD05FF-AB94-41A9-B3A6-D432875039BF")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnInteger
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        short Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4187079A-0AFF-4DB3-BABF-14AF80AA8DAB")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnLong
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        int Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("111C2FE7-A0C3-4E5D-B3F8-75E7C7DCFF2B")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnDate
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        System.DateTime Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6F0D980F-F064-4341-A3DF-513CC8CA08A3")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnString
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        string Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B88FA7BA-5A38-4F69-9A8B-C323F9A59ABF")]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    public interface ReturnVariant
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        object Value
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.DispIdAttribute(0)] get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.DispIdAttribute(0)] set;
+        }
+    }
+    
+    /// <summary>
+    /// Enums of the type library. No file names a member or a value, so none is declared here:
+    /// a guessed value would reach the control as a wrong number. Pass values by cast.
+    /// </summary>
+    public enum TivFontProperty
+    {
+    }
+    
+    public enum TivClipboardFormat
+    {
+    }
+    
+    public enum TivTime
+    {
+    }
+    
+    public enum TivPrintMethod
+    {
+    }
+    
+    public enum TivPrintResult
+    {
+    }
+    
+    public enum TivPrintDetail
+    {
+    }
+    
+    public enum TivDragPattern
+    {
+    }
+    
+    public enum TivDayOfWeek
+    {
     }
 }
 #pragma warning restore CS1591

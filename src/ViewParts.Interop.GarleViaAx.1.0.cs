@@ -521,6 +521,29 @@ namespace GarleVia {
     }
 
     /// <summary>
+    /// Dual interface of DragTipClass: the font put at DispId 1 and the font property pair at 6 and 7.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("E45AC009-D303-46D8-8380-9B8F00E2682C")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    public interface IDragTip {
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void let_Font([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] stdole.StdFont pVal);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetFontProperty([global::System.Runtime.InteropServices.InAttribute()] GarleVia.TivFontProperty Prop, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object NewValue);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object GetFontProperty([global::System.Runtime.InteropServices.InAttribute()] GarleVia.TivFontProperty Prop);
+    }
+
+    /// <summary>
     /// This collection is read-only here: only Item and GetEnumerator are declared, with no Add,
     /// Remove or Clear.
     /// </summary>
@@ -550,5 +573,91 @@ namespace GarleVia {
             "f11d50a3a")]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>
+    /// Dual interface of the hit-tested pieces, with Item before GetEnumerator as in its class.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("3995513F-64D4-4E44-A5C7-8EE42E5C11EC")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Reflection.DefaultMemberAttribute("Item")]
+    public interface IHittingPieces : global::System.Collections.IEnumerable {
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        GarleVia.Piece Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7" +
+            "f11d50a3a")]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new global::System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>
+    /// Coclass interfaces: each carries the GUID of the interface it extends, and CoClass makes
+    /// "new X()" create XClass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("0581C984-D07B-4329-B108-DB196BE3B1E1")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.BalloonClass))]
+    public interface Balloon : GarleVia.IBalloon {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("DE398C7D-EBCF-4B78-B0E6-72035925C693")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.BalloonsClass))]
+    public interface Balloons : GarleVia.IBalloons {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.CaptionClass))]
+    public interface Caption : GarleVia.ICaption {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("05555583-7D5F-11D2-A1C7-006008E3229E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.CellClass))]
+    public interface Cell : GarleVia.ICell {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("05555584-7D5F-11D2-A1C7-006008E3229E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.CellsClass))]
+    public interface Cells : GarleVia.ICells {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("05555578-7D5F-11D2-A1C7-006008E3229E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ColumnHeaderClass))]
+    public interface ColumnHeader : GarleVia.IColumnHeader {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("05555579-7D5F-11D2-A1C7-006008E3229E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.ColumnHeadersClass))]
+    public interface ColumnHeaders : GarleVia.IColumnHeaders {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("05555589-7D5F-11D2-A1C7-006008E3229E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.DataObjectClass))]
+    public interface DataObject : GarleVia.ISCDataObject {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("E45AC009-D303-46D8-8380-9B8F00E2682C")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.DragTipClass))]
+    public interface DragTip : GarleVia.IDragTip {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("3995513F-64D4-4E44-A5C7-8EE42E5C11EC")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GarleVia.HittingPiecesClass))]
+    public interface HittingPieces : GarleVia.IHittingPieces {
     }
 }
