@@ -738,7 +738,7 @@ namespace GarleVia
     
     /// <summary>
     /// Coclass interfaces: each carries the GUID of the interface it extends, and CoClass makes
-    /// "new X()" create XClass. Members, attributes and parameter lists are used as in the files.
+    /// "new X()" create XClass. These are the types that the members and events use.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("DFFE8724-929E-407A-AEFF-38C023E281FA")]
