@@ -28,7 +28,8 @@ static class Program
                 tip.Value = $"{start:ddd d MMM yyyy}, day {start.DayOfYear} of the year";
             events.BeforePieceMoveMouseChange += (ReturnBoolean cancel, ref object minTime, ref object maxTime, Piece piece) =>
             {
-                var monday = ((DateTime)minTime).AddDays(-(((int)((DateTime)minTime).DayOfWeek + 6) % 7));
+                var start = (DateTime)minTime;
+                var monday = start.AddDays(-(((int)start.DayOfWeek + 6) % 7));
                 minTime = monday;
                 maxTime = monday.AddDays(4);
             };
