@@ -9,7 +9,8 @@ namespace GarleVia.Tests
 {
     /// <summary>
     /// The ComImport classes cannot be created here (no COM), so their joins are checked through
-    /// reflection: a dual interface and its class must agree on everything the call crosses with.
+    /// reflection: a dual interface and its class must agree on everything the call crosses with,
+    /// and each class method must be InternalCall, or it has no body and never reaches COM.
     /// </summary>
     public class JoinTests
     {
@@ -48,6 +49,8 @@ namespace GarleVia.Tests
                         if (got.Contains("Interface")) marshaled++;
                         if (got != want)
                             faults.Add($"{itf.Name}.{map.InterfaceMethods[k].Name}: {got}; {cls.Name}: {want}");
+                        if ((map.TargetMethods[k].GetMethodImplementationFlags() & MethodImplAttributes.InternalCall) == 0)
+                            faults.Add($"{cls.Name}.{map.TargetMethods[k].Name} is not InternalCall");
                     }
                 }
             Assert.Empty(faults);
