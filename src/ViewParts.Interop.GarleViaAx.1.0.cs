@@ -28,12 +28,13 @@ namespace GarleVia {
     }
 
     /// <summary>
-    /// TypeLibTypeAttribute 4160 is the set of flags imported from the type library. The GUID
-    /// identifies the COM interface, and both must match the registered component.
+    /// TypeLibTypeAttribute holds the flags imported from the type library (FDual and
+    /// FDispatchable). The GUID identifies the COM interface, and both must match the registered
+    /// component.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0581C984-D07B-4329-B108-DB196BE3B1E1")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBalloon {
         
         /// <summary>
@@ -111,7 +112,7 @@ namespace GarleVia {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("DE398C7D-EBCF-4B78-B0E6-72035925C693")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface IBalloons : global::System.Collections.IEnumerable {
         
@@ -189,7 +190,7 @@ namespace GarleVia {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICaption {
         
         /// <summary>
@@ -239,7 +240,7 @@ namespace GarleVia {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("05555583-7D5F-11D2-A1C7-006008E3229E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Value")]
     public interface ICell {
         
@@ -280,7 +281,7 @@ namespace GarleVia {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("05555584-7D5F-11D2-A1C7-006008E3229E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface ICells : global::System.Collections.IEnumerable {
         
@@ -335,7 +336,7 @@ namespace GarleVia {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("05555578-7D5F-11D2-A1C7-006008E3229E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IColumnHeader {
         
         /// <summary>
@@ -411,7 +412,7 @@ namespace GarleVia {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("05555579-7D5F-11D2-A1C7-006008E3229E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface IColumnHeaders : global::System.Collections.IEnumerable {
         
@@ -525,7 +526,7 @@ namespace GarleVia {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("E45AC009-D303-46D8-8380-9B8F00E2682C")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDragTip {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -580,7 +581,7 @@ namespace GarleVia {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("3995513F-64D4-4E44-A5C7-8EE42E5C11EC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4160))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface IHittingPieces : global::System.Collections.IEnumerable {
         
