@@ -120,12 +120,12 @@ namespace GarleVia
         [DispId(0x26), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AfterPieceProgressMouseChange(bool From, float NewPercent, [MarshalAs(UnmanagedType.Interface)] Piece Piece, int ProgressIndex);
         /// <summary>
-        /// TypeLibFunc 0x440 combines the hidden and non-browsable flags, so object browsers do not
+        /// TypeLibFunc carries the hidden and non-browsable flags, so object browsers do not
         /// list this event even though the control can still raise it. It passes the indent limits
         /// as ref ints, while BeforeCellIndentMouseChange2 passes them as ReturnLong objects, and
         /// each event has its own DispId.
         /// </summary>
-        [DispId(0x27), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x440)]
+        [DispId(0x27), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void BeforeCellIndentMouseChange([MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, ref int MinIndentLevel, ref int MaxIndentLevel, [MarshalAs(UnmanagedType.Interface)] Cell Cell);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(40)]
         void AfterCellIndentMouseChange(int NewIndentLevel, [MarshalAs(UnmanagedType.Interface)] Cell Cell);
@@ -145,7 +145,7 @@ namespace GarleVia
         /// ReturnLong objects. Both events are declared, so a sink that handles only one of them
         /// still compiles.
         /// </summary>
-        [DispId(0x2c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x440)]
+        [DispId(0x2c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void PreBeforePieceProgressMouseChange(bool From, ref int ItemIndex, ref int PieceIndex, ref int ProgressIndex);
         [DispId(0x2d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void BeforePieceTimeMouseChange([MarshalAs(UnmanagedType.Interface)] ReturnBoolean Cancel, [MarshalAs(UnmanagedType.Struct)] ref object MinTime, [MarshalAs(UnmanagedType.Struct)] ref object MaxTime, [MarshalAs(UnmanagedType.Interface)] Piece Piece, TivTime Which);
